@@ -19,11 +19,11 @@ public class NewBehaviourScript : MonoBehaviour {
         Debug.Log(Application.persistentDataPath);
 
     }
-    public void MYf(int indix)
+    public void MYf(int index)
     {
-        Debug.Log(indix);
+        Debug.Log(index);
         // Only index 3 stops this object's car.
-        if (indix == 3)
+        if (index == 3)
         {
             this.gameObject.GetComponent<MoveObjectPhysically>().speed = 0f;
         }
