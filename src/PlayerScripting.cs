@@ -49,7 +49,7 @@ public class PlayerScripting : MonoBehaviour {
 
 			if(SpointCar==5)
 			{
-				StartCoroutine(SpoinCarWatin());
+				StartCoroutine(WaitAndSpawnCar());
 				// The finish line needs at least two AudioSources: index 1 plays when a car
 				// spawns, index 0 otherwise.
 				collision.gameObject.GetComponents<AudioSource>()[1].Play();
@@ -86,7 +86,7 @@ public class PlayerScripting : MonoBehaviour {
 	}
 
 
-	IEnumerator SpoinCarWatin()
+	IEnumerator WaitAndSpawnCar()
 	{
 	
 		yield return new WaitForSeconds(Random.Range(1f,5f));
