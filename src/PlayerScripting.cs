@@ -66,7 +66,6 @@ public class PlayerScripting : MonoBehaviour {
 	{
 		if(collision.gameObject.tag=="EnemyCars")
 		{
-			this.gameObject.GetComponent<MoveObjectPhysically>().speed=0;
 			Controls.SetActive(false);
 			this.gameObject.GetComponent<MoveObjectPhysically>().speed=0;
 
