@@ -30,9 +30,6 @@ public class PlayerScripting : MonoBehaviour {
 	public GameObject GameOverMenu;
 
 
-	GameObject[] Enemys;
-
-
 	void Start () 
 	{
 		Engine=this.gameObject.GetComponent<AudioSource>();
@@ -72,9 +69,7 @@ public class PlayerScripting : MonoBehaviour {
 			ColisionSounFx.Play();
 			GameOverMenu.SetActive(true);
 
-			Enemys=GameObject.FindGameObjectsWithTag("EnemyCars");
-
-			foreach(GameObject Car in Enemys)
+			foreach(GameObject Car in GameObject.FindGameObjectsWithTag("EnemyCars"))
 			{
 			Car.GetComponent<MoveObjectPhysically>().speed=0;
 
