@@ -1,4 +1,4 @@
-// The start: plays the engine's part, no more.
+// Plays the engine's part: builds the scene, starts it and sends its messages.
 using UnityEngine;
 class Program {
 	public static Collider FinishLine;
